@@ -11,7 +11,7 @@ namespace SelveRa
     public class StyleContextServer : styleContext
     {
         private string text;
-        private Dictionary<string, Style> styles = new Dictionary<string, Style>();
+        private Dictionary<string, Style> styles;
 
         public void loadFile(ref string filename)
         {
